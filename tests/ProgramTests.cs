@@ -13,13 +13,11 @@ public class ProgramTests
         var start = new ProcessStartInfo("mono", Path.Combine(root, "src/bin/Debug/net48/MyAntivirus.exe"))
         {
             RedirectStandardOutput = true,
-            RedirectStandardError = true,
         };
         start.Environment["PATH"] = Path.Combine(root, "stubs") + ":" + Environment.GetEnvironmentVariable("PATH");
         start.Environment["LANG"] = "C.UTF-8";
         using var program = Process.Start(start)!;
-        program.StandardError.ReadToEndAsync();
-        var lines = program.StandardOutput.ReadToEnd().Split('\n').Select(l => l.TrimEnd('\r')).ToList();
+        var lines = program.StandardOutput.ReadToEnd().Split('\n').ToList();
         program.WaitForExit();
 
         Assert.Equal(Enumerable.Repeat("⚠️ SYSTEM OVERRIDE INITIATED ⚠️", 20), lines.Take(20));
