@@ -5,7 +5,7 @@ namespace System.Text
     internal class Json
     {
         /// <summary>
-        /// Static and settable only from inside this assembly; nothing shown assigns it.
+        /// Static and settable only from inside this assembly; nothing assigns it.
         /// </summary>
         public static Object JsonSerializer { get; internal set; }
         public Json()
